@@ -17,9 +17,9 @@ namespace Pelmenia.Dash.ProjectService.Projects.Dtos
         public string Annoucement { get; set; }
 
         /// <summary>
-        /// Declared with new, so a reference typed as ProjectDto does not see this property.
+        /// Declared here alone, so a reference typed as ProjectDto does not see this property.
         /// </summary>
-        public new CategoryDto Category { get; set; }
+        public CategoryDto Category { get; set; }
 
         /// <summary>
         /// Hides the string Company of ProjectDto; a cast to ProjectDto yields the name string
